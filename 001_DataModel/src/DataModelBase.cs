@@ -57,7 +57,7 @@ namespace DataModel
 
         protected void SetRevertValue(string PropertyName, object OldValue)
         {
-
+            ChangeTracking.SetRevertValue(this, PropertyName, OldValue);
         }
 
         protected void SetComitAction(string PropertyName, object NewValue, Action<DataModelBase, string, object> ComitPropertyValueAction)
@@ -65,7 +65,7 @@ namespace DataModel
             // New objects are saved as a whole through NewObject, so per-property actions are only
             // queued for existing ones.
             if (!IsNew)
-                ChangeTracking.SetComitAction(this,
+                ChangeTracking.SetComitNewAction(this,
                                         PropertyName,
                                         NewValue,
                                         ComitPropertyValueAction);
