@@ -79,7 +79,7 @@ namespace DynamicLoader
                         KeyValuePair<XAPName, int> KVP = XAPS.Dequeue();
                         // Each package gets its own watcher, and its completion callback drives
                         // the next step.
-                        KVP.Key.GetInternalXAPLoader(KVP.Value, XAPDownloadWatcherExtension.XAPDownloadWatcher(new Cache(), null, null, null));
+                        InternalXAPLoader.GetInternalXAPLoader(KVP.Key, KVP.Value, XAPDownloadWatcherExtension.XAPDownloadWatcher(new Cache(), null, null, null));
                     }
                 }
                 else

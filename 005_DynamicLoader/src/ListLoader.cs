@@ -31,7 +31,7 @@ namespace DynamicLoader
                 FileSize = Dependancies.Select(D => D.XAPName.EsimatedFileSize).Sum();
                 OnOverallFileSizeChanged(FileSize);
                 foreach (Dependancy D in Dependancies)
-                    D.XAPName.GetInternalXAPLoader(D.VersionNumber, XAPDownloadWatcherExtension.XAPDownloadWatcher(this, D.AssemblyNames, D.XAPName.EsimatedFileSize, null));
+                    InternalXAPLoader.GetInternalXAPLoader(D.XAPName, D.VersionNumber, XAPDownloadWatcherExtension.XAPDownloadWatcher(this, D.AssemblyNames, D.XAPName.EsimatedFileSize, null));
             }
         }
 

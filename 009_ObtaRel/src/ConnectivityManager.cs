@@ -20,8 +20,8 @@ namespace ObtaRel
             NetworkChange.NetworkAddressChanged += NetworkChange_NetworkAddressChanged;
 
             // Checks run every 30 seconds (30 * 1000 ms), first after 30 seconds, and also
-            // whenever a network address changes.
-            T = new Timer((o) => CheckNetworkStatus(), null, 30 * 1000, 30 * 1000);
+            // whenever a network address changes; the timer's call is handed to the UI thread.
+            T = new Timer((o) => Deployment.Current.Dispatcher.BeginInvoke(CheckNetworkStatus), null, 30 * 1000, 30 * 1000);
         }
         #endregion
 
