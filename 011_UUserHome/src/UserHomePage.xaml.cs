@@ -6,6 +6,7 @@ using DynamicLoader;
 using DynamicLoader.DataStructures;
 using System.Windows;
 using System.Linq;
+using SelnoDor;
 
 namespace U_UserHome
 {
@@ -13,6 +14,7 @@ namespace U_UserHome
 	{
 		private int RenewsChecked = 0;
 		private UserHomeClient SHome = ServiceConfig.NewUserHomeClient ();
+		private NavigateCommand Navigate = new NavigateCommand ();
 
 		public UserHomePage ()
 		{
@@ -52,6 +54,16 @@ namespace U_UserHome
 			SHome.SetRenewCheckedForMemberAsync (m.ID, m.RenewChecked);
 		}
 
+		/// <summary>
+		/// Opens the details page of the member whose button was clicked, through the shell's
+		/// navigation, which refuses while navigating or while changes are pending.
+		/// </summary>
+		private void OpenPersonalDetails (object sender, RoutedEventArgs e)
+		{
+			NavigateDestination ND = new NavDest_PersonalDetails () { MemberID = ((BasicMember)((FrameworkElement)sender).DataContext).ID };
+			if (Navigate.CanExecute (ND)) Navigate.Execute (ND);
+		}
+
 		private void UpdateRenew ()
 		{
 			btnRenew.IsEnabled = RenewsChecked != 0;
@@ -61,7 +73,7 @@ namespace U_UserHome
 		{
 			BusyIndicator.Show ("Loading", true);
 
-			XAPLoader xapL = new XAPLoader (new ExternalDependanciesLoader (), "PrintScreens");
+			XAPLoader xapL = new XAPLoader (new ExternalDependanciesLoader (), "PrintScreens", SelnoDor.ContentStackIndices.InternalUserContent);
 			xapL.DownloadComplete += new System.EventHandler<DownloadCompleteEventArgs> (XAPL_DownloadComplete);
 			xapL.Start ();
 		}
