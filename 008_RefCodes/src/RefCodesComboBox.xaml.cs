@@ -87,7 +87,7 @@ namespace RefCodes
                 }
                 else
                 {
-                    CacheL2.Add(RefCode, new ObservableCollection<RefCode>());
+                    CacheL2.Add(RefCode, new ObservableCollection<Services.RC.ReadOnly.RefCode>());
                     RC.GetRefCodesL2Async(RefCode, RefCode);
                 }
                 UpdatedSelection();
@@ -160,14 +160,12 @@ namespace RefCodes
         }
         #endregion
         #region Constructors
-        GetService<RefCodesReadOnlyServiceClient> _RC = 
-            new GetService<RefCodesReadOnlyServiceClient>(
-                "../Services/Members/RefCodesReadOnlyService.svc",(binding,address)=>new RefCodesReadOnlyServiceClient (binding,address));
+        RefCodesReadOnlyServiceClient _RC = ServiceConfig.NewRefCodesService();
         RefCodesReadOnlyServiceClient RC
         {
             get
             {
-                return _RC.Value;
+                return _RC;
             }
         }
         #region Constructor
