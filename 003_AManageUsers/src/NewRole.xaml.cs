@@ -15,6 +15,11 @@ namespace A_ManageUsers
             // marked new; whatever OK saves is left to the DataModelBase underneath.
             Role F = new Role(new Services.Security.Role());
             F.NewObject();
+            // The ability ticks are sent with the new role, not as changes of their own.
+            foreach (RoleAbility RA in F.RoleAbilities)
+            {
+                RA.NewObject();
+            }
             this.DataContext = F;
             this.Input.Focus();
         }

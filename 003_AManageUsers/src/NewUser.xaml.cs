@@ -17,6 +17,11 @@ namespace A_ManageUsers
             // it is part of the new object.
             F.Password = Guid.NewGuid().ToString().Replace("-","").Substring(0,6);
             F.NewObject();
+            // The role ticks are sent with the new user, not as changes of their own.
+            foreach (UserRole UR in F.UserRoles)
+            {
+                UR.NewObject();
+            }
             this.DataContext = F;
             // Focus goes to the input so typing can start at once.
             this.Input.Focus();

@@ -26,9 +26,9 @@ namespace A_ManageUsers.DataModels
                     // The empty-name error is added or removed on each change, so it stays only
                     // while the name is empty.
                     if (value == "")
-                        AddMessage(new DataModel.ErrorMessage("Name", "You must enter a name for the ability", null));
+                        AddMessage(new DataModel.ErrorMessage("Name", "You must enter a name for the ability"));
                     else
-                        RemoveMessage(new DataModel.ErrorMessage("Name", "You must enter a name for the ability", null));
+                        RemoveMessage(new DataModel.ErrorMessage("Name", "You must enter a name for the ability"));
                 }
             }
         }

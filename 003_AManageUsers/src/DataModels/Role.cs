@@ -26,8 +26,8 @@ namespace A_ManageUsers.DataModels
                 R.Abilities = new int[0];
             }
             RoleAbilities = RoleAbility.GetRolesAbilities(R.ID, R.Abilities);
-            // A role not yet saved marks each of its ability links as new too, so they are
-            // committed along with it.
+            // IsNew is set only by NewObject, after construction, so this never runs; the NewRole
+            // dialog marks a new role's ability links new itself, so their ticks go with the role.
             if (IsNew)
             {
                 foreach (RoleAbility RA in RoleAbilities)
@@ -59,9 +59,9 @@ namespace A_ManageUsers.DataModels
                     R.Name = value;
                     OnPropertyChanged("Name");
                     if (value == "")
-                        AddMessage(new ErrorMessage("Name", "You must enter a name for the ability"));
+                        AddMessage(new ErrorMessage("Name", "You must enter a name for the role"));
                     else
-                        RemoveMessage(new ErrorMessage("Name", "You must enter a name for the ability"));
+                        RemoveMessage(new ErrorMessage("Name", "You must enter a name for the role"));
                 }
             }
         }

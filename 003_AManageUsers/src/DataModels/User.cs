@@ -20,7 +20,8 @@ namespace A_ManageUsers.DataModels
             }
             //First we need to get all the roles that are associated with the current user
             UserRoles = UserRole.GetUserRoles(U.UserName, U.Roles);
-            // New users get every role row marked new, so they start as fresh unticked choices.
+            // IsNew is set only by NewObject, after construction, so this never runs; the NewUser
+            // dialog marks a new user's role rows new itself, so their ticks go with the new user.
             if (this.IsNew)
             {//If we are creating a new user then we need to create all the user roles so that the user can see all the roles available 
                 //to be assigned to them
@@ -49,7 +50,7 @@ namespace A_ManageUsers.DataModels
                     // an error message.
                     if (!IsNew)
                     {
-                        AddMessage(new DataModel.ErrorMessage("UserName", "You can't change the username", null));
+                        AddMessage(new DataModel.ErrorMessage("UserName", "You can't change the username"));
                     }
                 }
             }
