@@ -12,17 +12,6 @@ using PrintScreens.Service.Printing;
 namespace PrintScreens
 {
     /// <summary>
-    /// Callbacks from PrintHelper to the control that displays its progress.
-    /// </summary>
-    interface IPrintWatcher
-    {
-        void PrintStatusUpdate(string Status);
-        void Done();
-        void Ready();
-    }
-
-
-    /// <summary>
     /// Downloads pages one at a time through a queue of actions and then prints them in the order
     /// they arrived.
     /// </summary>
