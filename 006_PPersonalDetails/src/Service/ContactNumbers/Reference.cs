@@ -6,29 +6,6 @@ namespace P_PersonalDetails.Service.ContactNumbers {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [ServiceContractAttribute(Namespace="http://contacts.example/", ConfigurationName="ContactNumbers.ContactNumbersService")]
-    public interface ContactNumbersService {
-        
-        [OperationContractAttribute(AsyncPattern=true, Action="http://contacts.example/ContactNumbersService/LoadContactDetailsRequest", ReplyAction="http://contacts.example/ContactNumbersService/LoadContactDetailsResponse")]
-        [XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.IAsyncResult BeginLoadContactDetails(int MemberID, System.AsyncCallback callback, object asyncState);
-        
-        P_PersonalDetails.Service.ContactNumbers.ContactScreen EndLoadContactDetails(System.IAsyncResult result);
-        
-        [OperationContractAttribute(AsyncPattern=true, Action="http://contacts.example/ContactNumbersService/UpdateContactDetailRequest", ReplyAction="http://contacts.example/ContactNumbersService/UpdateContactDetailResponse")]
-        [XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.IAsyncResult BeginUpdateContactDetail(int MemberID, int TypeID, string Value, System.AsyncCallback callback, object asyncState);
-        
-        void EndUpdateContactDetail(System.IAsyncResult result);
-        
-        [OperationContractAttribute(AsyncPattern=true, Action="http://contacts.example/ContactNumbersService/UpdateContactOptOutRequest", ReplyAction="http://contacts.example/ContactNumbersService/UpdateContactOptOutResponse")]
-        [XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.IAsyncResult BeginUpdateContactOptOut(int MemberID, int TypeID, bool Value, System.AsyncCallback callback, object asyncState);
-        
-        void EndUpdateContactOptOut(System.IAsyncResult result);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface ContactNumbersServiceChannel : P_PersonalDetails.Service.ContactNumbers.ContactNumbersService, System.ServiceModel.IClientChannel {
     }
     
@@ -376,6 +353,40 @@ namespace P_PersonalDetails.Service.ContactNumbers {
             public void EndUpdateContactOptOut(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 base.EndInvoke("UpdateContactOptOut", _args, result);
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContactScreen", Namespace="http://schemas.datacontract.org/2004/07/ObtaRel.Web.Services.Members")]
+    public partial class ContactScreen : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class LoadContactDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LoadContactDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public P_PersonalDetails.Service.ContactNumbers.ContactScreen Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((P_PersonalDetails.Service.ContactNumbers.ContactScreen)(this.results[0]));
             }
         }
     }
