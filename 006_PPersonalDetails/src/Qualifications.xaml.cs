@@ -7,7 +7,6 @@ using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using P_PersonalDetails.Service.Qualifications;
 using DataModel;
-using SilverlightAdmin.Controls.Busy;
 
 namespace P_PersonalDetails
 {

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using P_PersonalDetails.Service.SlalomRanking;
 using DataModel;
-using System.Windows.Controls.Input;
 
 namespace P_PersonalDetails
 {

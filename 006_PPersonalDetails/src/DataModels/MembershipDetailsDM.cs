@@ -1,5 +1,4 @@
 using System;
-using SelnoDor.Data;
 using DataModel;
 using System.Windows;
 
