@@ -59,6 +59,15 @@ namespace Tests
         }
 
         [Fact]
+        public void NavigationExpectsTheAdminPagesLibrariesByPackageName()
+        {
+            Assert.Equal(new[] { "System.Windows.Controls.xap", "System.Windows.Data.xap", "BindableDataGrid.xap" },
+                SelnoDor.DependancySizes.GetDependancies("A_DirectDBAccess").Select(X => (string)X));
+            Assert.Single(SelnoDor.DependancySizes.GetDependancies("A_ManageUsers.xap"));
+            Assert.Empty(SelnoDor.DependancySizes.GetDependancies("U_UserHome"));
+        }
+
+        [Fact]
         public void AResultWaiterBlocksUntilAValueIsSet()
         {
             var waiter = new ResultWaiter<string>();
