@@ -57,6 +57,9 @@ namespace RefCodes
                 {
                     CBox.ItemsSource = Cache[CodeType];
                     RCs = Cache[CodeType];
+                    // The entry may still be filling from another instance's request; match the
+                    // selection again when its items arrive.
+                    Cache[CodeType].CollectionChanged += (s, e) => UpdatedSelection();
                 }
                 else
                 {
@@ -83,6 +86,7 @@ namespace RefCodes
                 {
                     CBox.ItemsSource = CacheL2[RefCode];
                     RCs = CacheL2[RefCode];
+                    CacheL2[RefCode].CollectionChanged += (s, e) => UpdatedSelection();
 
                 }
                 else

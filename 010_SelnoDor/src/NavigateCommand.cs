@@ -40,6 +40,8 @@ namespace SelnoDor {
             get { return MP; }
             set {
                 MP = value;
+                // A new shell starts at the home page, whatever the previous shell last showed.
+                LastNav = "U_UserHome.UserHomePage";
                 OnCanExecuteChanged();
                 // Every assignment adds these handlers again, so setting this more than once makes
                 // each event run its handler once per assignment.
