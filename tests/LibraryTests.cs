@@ -55,6 +55,10 @@ namespace Tests
             Assert.NotEqual(d, new Dependancy("RefCodes", new AssemblyName[] { "RefCodes", "DataModel" }, 4));
             Assert.NotEqual(d, new Dependancy("Other", new AssemblyName[] { "RefCodes", "DataModel" }, 3));
             Assert.NotEqual(d, new Dependancy("RefCodes", new AssemblyName[] { "RefCodes" }, 3));
+            Assert.NotEqual(new Dependancy("RefCodes", new AssemblyName[] { "RefCodes" }, 3), d);
+            var repeated = new Dependancy("RefCodes", new AssemblyName[] { "RefCodes", "DataModel", "RefCodes" }, 3);
+            Assert.Equal(d, repeated);
+            Assert.Equal(d.GetHashCode(), repeated.GetHashCode());
             Assert.Equal("RefCodes.xap-3-RefCodes.dll, DataModel.dll", d.ToString());
         }
 

@@ -18,6 +18,7 @@ namespace A_DirectDBAccess
 
 		private Services.Reporting.DirectDB.DirectDBAccessClient DDBAC = ServiceConfig.NewDirectDBAccessClient();
 		private Queue<string> StatementQueue = new Queue<string>();
+		private bool Executing = false;
 
 
 		public MainPage()
@@ -48,6 +49,11 @@ namespace A_DirectDBAccess
 
 		private void DDBAC_LoadAutoCompleteCompleted(object sender, Services.Reporting.DirectDB.LoadAutoCompleteCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.GetBaseException().Message);
+				return;
+			}
 			this.SQLQuery.ItemsSource = e.Result;
 		}
 
@@ -124,6 +130,7 @@ namespace A_DirectDBAccess
 		{
 			if (this.StatementQueue.Count == 0)
 			{
+				this.Executing = false;
 				this.LogResult("--Execution Ended--");
 				return;
 			}
@@ -140,6 +147,13 @@ namespace A_DirectDBAccess
 			{
 				this.StatementQueue.Enqueue(ST);
 			}
+			// While a batch runs, the new statements join its queue and run after it, one at a
+			// time.
+			if (this.Executing)
+			{
+				return;
+			}
+			this.Executing = true;
 			// Started is logged after the first request is sent, but the completion handler runs
 			// later, so it still appears before that statement's result.
 			this.ExecuteNext();

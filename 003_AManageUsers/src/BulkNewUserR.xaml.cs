@@ -46,8 +46,10 @@ namespace A_ManageUsers
             {
                 string Line = SR.ReadLine();
                 // Splits on the last dash, so a name may contain dashes: "ann-lee-3f9a2c" gives
-                // user "ann-lee" and password "3f9a2c". A line with no dash makes LastIndexOf
-                // return -1 and Substring throws.
+                // user "ann-lee" and password "3f9a2c". A line with no dash has no password and
+                // makes no user.
+                if (Line.LastIndexOf("-") < 0)
+                    continue;
                 string User = Line.Substring(0, Line.LastIndexOf("-"));
                 string Pass = Line.Substring(Line.LastIndexOf("-") + 1);
 

@@ -117,6 +117,10 @@ namespace A_ReferenceCodes
             // Changes are accepted before the code is added to the list, and the list is then
             // re-read through RefCodes.
             DataModel.ChangeTracking.AcceptChanges();
+            if (CT.RefCodes == null)
+            {
+                CT.RefCodes = new System.Collections.ObjectModel.ObservableCollection<Services.Admin.RefCodes.RefCode>();
+            }
             CT.RefCodes.Add(RC.RC);
             OnPropertyChanged("RefCodes");
         }

@@ -4,6 +4,7 @@ using A_ReferenceCodes.Services.Admin.RefCodes;
 using DataModel;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Windows;
 
 namespace A_ReferenceCodes
 {
@@ -117,6 +118,11 @@ namespace A_ReferenceCodes
         }
         private void RCC_AddRefCodeCompleted(object sender, AddRefCodeCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The ID returned by the service replaces the local ID once the add completes.
             RC.ID = e.Result;
         }

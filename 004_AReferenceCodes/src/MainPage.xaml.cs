@@ -38,6 +38,11 @@ namespace A_ReferenceCodes {
 
         void RCC_GetCodeTypesCompleted(object sender, GetCodeTypesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The query is deferred; each enumeration by the tab control builds new models and
             // TabItems for the categories.
             DataContext =

@@ -7,7 +7,7 @@ namespace DynamicLoader
     public class Cache : IXAPDownloadWatcher
     {
         /// <summary>
-        /// Guards State and the start of each step; the queue itself is added to outside this lock.
+        /// Guards State, the queue and the start of each step.
         /// </summary>
         static object StateLocker = new object();
         //Data
@@ -49,9 +49,13 @@ namespace DynamicLoader
         /// </summary>
         static public void Stop()
         {
-            // This is only a request: the state becomes Stopped when the current package finishes
-            // and Next runs.
-            State = CacheStates.Stopping;
+            // While a package downloads this is only a request: the state becomes Stopped when it
+            // finishes and Next runs. With no download running the cache stops at once.
+            lock (StateLocker)
+                if (State == CacheStates.Running)
+                    State = CacheStates.Stopping;
+                else if (State == CacheStates.Waiting)
+                    State = CacheStates.Stopped;
         }
         /// <summary>
         /// If someone was to cache this themselves, they would have to do ALL the 
@@ -59,13 +63,15 @@ namespace DynamicLoader
         /// </summary>
         static public void Enque(XAPName Name, int Version)
         {
-            XAPS.Enqueue(new KeyValuePair<XAPName, int>(Name, Version));
             lock (StateLocker)
+            {
+                XAPS.Enqueue(new KeyValuePair<XAPName, int>(Name, Version));
                 if (State == CacheStates.Waiting)
                 {
                     State = CacheStates.Running;
                     Next();
                 }
+            }
         }
         static private void Next()
         {

@@ -42,6 +42,7 @@ namespace DynamicLoader
 			ToLoadingState();
 			this.XAPLoader = new XAPLoader(DependanciesLoader, XAPName, VersionNumber, ExpectedDependancies);
 			this.Progress = 0;
+			this.LastProgressValue = 0;
 			this.XAPLoader.ProgressChanged += XAPLoader_ProgressChanged;
 			this.XAPLoader.DownloadComplete += (s, ea) =>
 			{

@@ -145,8 +145,10 @@ namespace A_ManageUsers.DataModels
         private void UMC_NewRoleCompleted(object sender, NewRoleCompletedEventArgs e)
         {
             // The ID changes here without a property-changed notice, so bindings to ID or RoleID
-            // are not refreshed.
+            // are not refreshed; the ability links take the new ID, so later ticks reach this role.
             R.ID = e.Result;
+            foreach (RoleAbility RA in RoleAbilities)
+                RA.RoleID = R.ID;
         }
 
         public override string ToString()

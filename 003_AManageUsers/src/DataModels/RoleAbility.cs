@@ -88,6 +88,9 @@ namespace A_ManageUsers.DataModels
 
         protected override void ComitNewObject()
         {
+            // A new link's tick goes with its new role, so it is the state later toggles compare
+            // against.
+            this.originalEnabled = _Enabled;
         }
 
         bool originalEnabled;

@@ -18,9 +18,9 @@ namespace DynamicLoader.DataStructures
 
 		public override int GetHashCode()
 		{
-			// Summing the element hashes makes the hash independent of assembly order, and equal
-			// sets give equal hashes; an empty array makes Aggregate throw.
-			return this.XAPName.GetHashCode() + AssemblyNames.Select(a => a.GetHashCode()).Aggregate((a1, a2) => a1 + a2) + VersionNumber.GetHashCode();
+			// Summing the distinct element hashes makes the hash independent of assembly order and
+			// repeats, so equal sets give equal hashes; an empty array makes Aggregate throw.
+			return this.XAPName.GetHashCode() + AssemblyNames.Distinct().Select(a => a.GetHashCode()).Aggregate((a1, a2) => a1 + a2) + VersionNumber.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -40,11 +40,12 @@ namespace DynamicLoader.DataStructures
 		public bool Equals(Dependancy other)
 		{
 			if (other == null) { return false; }
-			// Assemblies are compared one way only: this instance's names must all appear in the
-			// other's, but the other may have extra names.
+			// Assemblies are compared as sets, in any order: each side's names must all appear in
+			// the other's.
 			return
 				this.XAPName.Equals(other.XAPName) &&
 				(!AssemblyNames.Except(other.AssemblyNames).Any()) &&
+				(!other.AssemblyNames.Except(AssemblyNames).Any()) &&
 				this.VersionNumber.Equals(other.VersionNumber);
 		}
 	}

@@ -29,8 +29,11 @@ namespace DynamicLoader.Loaders
 
         void WC_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so a failed download surfaces here as an
-            // exception.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             Parent.OnStreamLoaded(new XAPStream(e.Result, N, V));
         }
 
