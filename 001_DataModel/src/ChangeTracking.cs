@@ -62,6 +62,7 @@ namespace DataModel
             // Reverting restores prior values, so the error count is reset instead of being
             // decremented per error.
             Errors = 0;
+            OnErrorsChanged();
             OnPendingChangesChanged();
         }
         public static void AcceptChanges()

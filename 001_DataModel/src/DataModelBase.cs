@@ -23,15 +23,16 @@ namespace DataModel
             // The property must exist with a public getter, or this throws before any handler is
             // told.
             PropertyChangedMethod(PropertyName, GetType().GetProperty(PropertyName).GetGetMethod().Invoke(this, null));
-            foreach (var item in PropertyChangedHandlers)
+            // A copy is walked, so a handler may subscribe or unsubscribe while it is told.
+            foreach (var item in PropertyChangedHandlers.ToArray())
             {
                 try
                 {
-                    // Send runs the handler on the subscriber's thread and waits; on any failure
-                    // the handler runs again directly below.
+                    // Send runs the handler on the subscriber's thread and waits; a handler
+                    // subscribed where there was no context runs directly below.
                     item.Value.Send(o => item.Key(this, new PropertyChangedEventArgs(PropertyName)), null);
                 }
-                catch (Exception)
+                catch (Exception) when (item.Value == null)
                 {
                     item.Key(this, new PropertyChangedEventArgs(PropertyName));
                 }

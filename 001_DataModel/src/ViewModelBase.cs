@@ -43,15 +43,16 @@ namespace DataModel
                 // this throws before any handler is told.
                 PropertyChangedMethod(PropertyName, GetType().GetProperty(PropertyName).GetGetMethod().Invoke(this, null));
                 
-                foreach (var item in PropertyChangedHandlers)
+                // A copy is walked, so a handler may subscribe or unsubscribe while it is told.
+                foreach (var item in PropertyChangedHandlers.ToArray())
                 {
                     try
                     {
                         // Send runs the handler on the thread that subscribed and waits for it to
-                        // finish.
+                        // finish; a handler subscribed where there was no context runs directly.
                         item.Value.Send(o => item.Key(this, new PropertyChangedEventArgs(PropertyName)), null);
                     }
-                    catch (Exception)
+                    catch (Exception) when (item.Value == null)
                     {
                         item.Key(this, new PropertyChangedEventArgs(PropertyName));
                     }

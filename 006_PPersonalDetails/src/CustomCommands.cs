@@ -49,6 +49,11 @@ namespace P_PersonalDetails
         /// </summary>
         void SRV_NewCompleted(object sender, NewCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             QualificationServiceQualificationsData Q = Qualifications.SQualifications.First(Qs => Qs.CodeType == (int)e.UserState);
 
             // The new row takes its ID from the server result, and copies CategoryCT and

@@ -49,8 +49,12 @@ namespace P_PersonalDetails
         #region Events Handlers
         void MDS_GetMembershipDetailsCompleted(object sender, GetMembershipDetailsCompletedEventArgs e)
         {
-            // Each completed load replaces the whole DataContext. e.Result is used without
-            // checking e.Error, so a failed call surfaces here.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
+            // Each completed load replaces the whole DataContext.
             this.DataContext = new MembershipDetailsDM(e.Result);
         }
         #endregion

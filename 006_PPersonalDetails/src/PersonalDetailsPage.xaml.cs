@@ -27,6 +27,11 @@ namespace P_PersonalDetails
 
         void SRV_SaveCompleteCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             NavigateCommand.NavigateTo("U_UserHome.UserHomePage");
         }
 
@@ -44,8 +49,8 @@ namespace P_PersonalDetails
             if (Confirmed)
             {
                 // The cast assumes SetMember ran first; if DataContext is null or not an Int32,
-                // this throws. Navigation home waits for SaveCompleteCompleted, which goes home
-                // even when e.Error is set.
+                // this throws. Navigation home waits for SaveCompleteCompleted, which shows the
+                // error and stays here when the save fails.
                 SRV.SaveCompleteAsync((Int32)this.DataContext);
             }
             else

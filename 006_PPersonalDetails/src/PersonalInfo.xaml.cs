@@ -27,7 +27,7 @@ namespace P_PersonalDetails
         }
         void MemberIDChanged()
         {
-            SRV.LoadPersonalInfoAsync(this.MemberID.Value);
+            SRV.LoadPersonalInfoAsync(this.MemberID.Value, this.MemberID.Value);
         }
         #endregion
 
@@ -50,6 +50,14 @@ namespace P_PersonalDetails
 
         void SRV_LoadPersonalInfoCompleted(object sender, LoadPersonalInfoCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
+            // The member ID travels as the user state; a reply for an earlier member is dropped.
+            if ((int)e.UserState != this.MemberID)
+                return;
             this.DataContext = e.Result;
             // Subscribing after the result arrives means only later edits trigger saves. The
             // initial load does not.

@@ -32,6 +32,14 @@ namespace P_PersonalDetails
 
         void SRV_GetQualificationsCompleted(object sender, GetQualificationsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
+            // A reply for an earlier member is dropped, so the newest member's data stays.
+            if ((int)e.UserState != MemberID)
+                return;
             ObservableCollection<QualificationServiceQualificationsData> Quals = e.Result;
             // Subscribing before DataContext is set means every edit made through the bound UI
             // reaches item_PropertyChanged.

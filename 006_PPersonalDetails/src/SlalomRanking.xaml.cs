@@ -34,6 +34,11 @@ namespace P_PersonalDetails
         public static SlalomRankingsData SlalomRankingsDataContext { get; set; }
         void SRS_LoadRankingsCompleted(object sender, LoadRankingsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             DataContext = e.Result;
             SlalomRankingsDataContext = e.Result;
         }
@@ -62,7 +67,10 @@ namespace P_PersonalDetails
 
         private void AddDoubleDivision(object sender, RoutedEventArgs e)
         {
-            SlalomRankingsDataContext.AddDoubleDivision();
+            // This control's own rankings, once loaded; before then there is nothing to add to.
+            SlalomRankingsData Rankings = DataContext as SlalomRankingsData;
+            if (Rankings != null)
+                Rankings.AddDoubleDivision();
         }
 
     }

@@ -25,6 +25,11 @@ namespace PrintScreens
 
         void SRV_LoadFirstPageCompleted(object sender, LoadFirstPageCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The same summary object feeds both this window and the first printed page.
             DataContext = e.Result;
             PrinterBTN.GotFirstPage(e.Result);

@@ -22,6 +22,14 @@ namespace RefCodes
         #region Callbacks
         private void RC_GetRefCodesL2Completed(object sender, GetRefCodesL2CompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                // The empty entry is dropped, so the next request for this code asks again.
+                CacheL2.Remove((int)e.UserState);
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The cache entry is added empty before the request, so it must exist here; filling it
             // lets later instances of the same key that found the entry share these items.
             ObservableCollection<RefCode> L = CacheL2[(int)e.UserState];
@@ -36,6 +44,14 @@ namespace RefCodes
         }
         private void RC_GetRefCodesCompleted(object sender, GetRefCodesCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                // The empty entry is dropped, so the next request for this type asks again.
+                Cache.Remove((int)e.UserState);
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             ObservableCollection<RefCode> L = Cache[(int)e.UserState];
             foreach (RefCode RC in e.Result)
                 L.Add(RC);
@@ -64,8 +80,7 @@ namespace RefCodes
                 else
                 {
                     // The empty entry is added before the call so that a second request for the
-                    // same code type is not sent; a failed call leaves this entry empty for the
-                    // life of the application.
+                    // same code type is not sent; a failed call removes it again.
                     Cache.Add(CodeType, new ObservableCollection<RefCode>());
                     // The code type is passed as user state so the completion handler can find its
                     // cache entry.

@@ -28,7 +28,9 @@ namespace ObtaRel
         #region Eventhandlers
         private static void NetworkChange_NetworkAddressChanged(object sender, EventArgs e)
         {
-            CheckNetworkStatus();
+            // Like the timer's, the check is handed to the UI thread, where the busy indicator and
+            // the root page live.
+            Deployment.Current.Dispatcher.BeginInvoke(CheckNetworkStatus);
         }
         #endregion
 

@@ -51,6 +51,7 @@ namespace SelnoDor {
             }
         }
 
+        static Timer ForceOpenTimer;
         static void ContentClosing_Completed(object sender, EventArgs e) {
             VisualStatus = VisualStatuses.In;
             // Loading of the new content starts only after the old page has slid fully out, so
@@ -58,7 +59,8 @@ namespace SelnoDor {
             MP.ContentLoader.UpdateContent((XAPName)XAPName, ContentStackIndices.InternalUserContent, (AssemblyName)XAPName, ClassName, DependancySizes.GetDependancies(XAPName));
             // Starts the slide-in after two seconds even if loading has not finished. The captured
             // context lets the callback run back on the UI thread.
-            Timer TM = new Timer(ForceOpenEarly, SynchronizationContext.Current, 2000, -1);
+            // Held in a field so the timer is not collected before it fires.
+            ForceOpenTimer = new Timer(ForceOpenEarly, SynchronizationContext.Current, 2000, -1);
         }
         static void ContentOpening_Completed(object sender, EventArgs e) {
             VisualStatus = VisualStatuses.Out;

@@ -26,6 +26,10 @@ namespace U_UserHome
 
 		private void SHome_GetBasicMembersCompleted (object sender, GetBasicMembersCompletedEventArgs e)
 		{
+			if (e.Error != null) {
+				MessageBox.Show (e.Error.GetBaseException ().Message);
+				return;
+			}
 			foreach (BasicMember M in e.Result) { 
 				M.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler (Member_PropertyChanged);
 				foreach (BasicRackAllocation RA in M.Racks) {
