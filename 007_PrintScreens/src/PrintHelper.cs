@@ -80,6 +80,11 @@ namespace PrintScreens
 
         private void SRV_LoadNumberOfPages(object sender, LoadNumberOfPagesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The summary page plus the rest: 2 additional pages and 1 form give 3 + 1 = 4.
             NumberOfPages = 1 + e.Result.NumberOfAdditionalPages + e.Result.NumberOfParentalConsentForms;
             PrintStatusUpdate();
@@ -120,6 +125,11 @@ namespace PrintScreens
 
         private void SRV_LoadAdditionalPage(object sender, LoadAdditionalPageCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             Pages.Enqueue(new AditionalPageForLegalStatements(e.Result));
 
             CurrentPage++;
@@ -130,6 +140,11 @@ namespace PrintScreens
 
         private void SRV_LoadParentalConsent(object sender, LoadParentalConsentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             Pages.Enqueue(new ParentalConsentForm(e.Result));
 
             CurrentPage++;

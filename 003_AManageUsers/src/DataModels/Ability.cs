@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Windows;
 using A_ManageUsers.Services.Security;
 
 namespace A_ManageUsers.DataModels
@@ -45,6 +46,11 @@ namespace A_ManageUsers.DataModels
         }                                      
         void UMC_NewAbilityCompleted(object sender, NewAbilityCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             A.ID = e.Result;
         }
         Services.Security.Ability A;
@@ -66,6 +72,11 @@ namespace A_ManageUsers.DataModels
             Services.Security.UserManagementClient UMC = ServiceConfig.NewUserManagementClient();
             UMC.GetAbilitiesCompleted += (object s, GetAbilitiesCompletedEventArgs ea) =>
             {
+                if (ea.Error != null)
+                {
+                    MessageBox.Show(ea.Error.GetBaseException().Message);
+                    return;
+                }
                 foreach (Services.Security.Ability A in ea.Result)
                     AbilitiesL.Add(new Ability(A));
             };

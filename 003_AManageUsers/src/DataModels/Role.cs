@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using A_ManageUsers.Services.Security;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Windows;
 
 namespace A_ManageUsers.DataModels
 {
@@ -144,6 +145,11 @@ namespace A_ManageUsers.DataModels
 
         private void UMC_NewRoleCompleted(object sender, NewRoleCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.GetBaseException().Message);
+                return;
+            }
             // The ID changes here without a property-changed notice, so bindings to ID or RoleID
             // are not refreshed; the ability links take the new ID, so later ticks reach this role.
             R.ID = e.Result;
@@ -171,6 +177,11 @@ namespace A_ManageUsers.DataModels
             UMC.GetRolesCompleted +=
                 new System.EventHandler<GetRolesCompletedEventArgs>(delegate(object s, GetRolesCompletedEventArgs ea)
                 {
+                    if (ea.Error != null)
+                    {
+                        MessageBox.Show(ea.Error.GetBaseException().Message);
+                        return;
+                    }
                     foreach (global::A_ManageUsers.Services.Security.Role R in ea.Result)
                     {
                         RolesL.Add(new Role(R));

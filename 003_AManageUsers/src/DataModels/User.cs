@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using A_ManageUsers.Services.Security;
 using System.Collections.Specialized;
+using System.Windows;
 
 namespace A_ManageUsers.DataModels
 {
@@ -143,6 +144,11 @@ namespace A_ManageUsers.DataModels
             Services.Security.UserManagementClient UMC = ServiceConfig.NewUserManagementClient();
             UMC.GetUsersCompleted += (object s, GetUsersCompletedEventArgs ea) =>
             {
+                if (ea.Error != null)
+                {
+                    MessageBox.Show(ea.Error.GetBaseException().Message);
+                    return;
+                }
                 foreach (Services.Security.User U in ea.Result)
                     UsersL.Add(new User(U));
             };
