@@ -157,7 +157,7 @@ namespace A_DirectDBAccess
 			// Started is logged after the first request is sent, but the completion handler runs
 			// later, so it still appears before that statement's result.
 			this.ExecuteNext();
-			this.LogResult(string.Format("--Execution Started--", DateTime.Now.ToShortTimeString()));
+			this.LogResult("--Execution Started--");
 		}
 
 		private void SQLQuery_KeyUp(object sender, KeyEventArgs e)
