@@ -112,7 +112,7 @@ namespace A_ManageUsers.Services.Security {
         public System.Net.CookieContainer CookieContainer {
             get {
                 System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
-                if ((object)httpCookieContainerManager != null) {
+                if ((httpCookieContainerManager != null)) {
                     return httpCookieContainerManager.CookieContainer;
                 }
                 else {
@@ -121,7 +121,7 @@ namespace A_ManageUsers.Services.Security {
             }
             set {
                 System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
-                if ((object)httpCookieContainerManager != null) {
+                if ((httpCookieContainerManager != null)) {
                     httpCookieContainerManager.CookieContainer = value;
                 }
                 else {
