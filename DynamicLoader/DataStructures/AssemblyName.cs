@@ -46,19 +46,19 @@ namespace DynamicLoader.DataStructures
 			return value.GetHashCode();
 		}
 
-		public static bool operator ==(AssemblyName XN1, AssemblyName XN2)
+		public static bool operator ==(AssemblyName AN1, AssemblyName AN2)
 		{
 			// Two nulls are equal; a null and a non-null are not.
-			if ((object)XN1 == null) return (object)XN2 == null;
-			if ((object)XN2 == null) return false;
-			return XN1.value.Equals(XN2.value);
+			if ((object)AN1 == null) return (object)AN2 == null;
+			if ((object)AN2 == null) return false;
+			return AN1.value.Equals(AN2.value);
 		}
 
-		public static bool operator !=(AssemblyName XN1, AssemblyName XN2)
+		public static bool operator !=(AssemblyName AN1, AssemblyName AN2)
 		{
-			if ((object)XN1 == null) return !((object)XN2 == null);
-			if ((object)XN2 == null) return true;
-			return !XN1.value.Equals(XN2.value);
+			if ((object)AN1 == null) return !((object)AN2 == null);
+			if ((object)AN2 == null) return true;
+			return !AN1.value.Equals(AN2.value);
 		}
 
 		public bool Equals(AssemblyName other)

@@ -31,7 +31,7 @@ namespace DynamicLoader
 		{
 			// Until the real dependency sizes are reported, the sum of the expected sizes stands
 			// in as the dependency total.
-			this.FileSize2 = ExpectedDependancies.Select(D => D.EsimatedFileSize).Sum();
+			this.DependanciesFileSize = ExpectedDependancies.Select(D => D.EsimatedFileSize).Sum();
 		}
 
 		public void Start()
@@ -39,7 +39,7 @@ namespace DynamicLoader
 			// A cancelled loader cannot be restarted; a new instance is needed.
 			if (Canceled) throw new ObjectDisposedException("XAPLoader", "The download for this XAP has already been canceled, to resume, create a new copy of XAPLoader");
 
-			var W = Loaders.InternalXAPLoader.GetInternalXAPLoader(Name,VersionNumber,this.XAPDownloadWatcher());
+			Loaders.InternalXAPLoader.GetInternalXAPLoader(Name,VersionNumber,this.XAPDownloadWatcher());
 		}
 
 		/// <summary>
@@ -49,8 +49,8 @@ namespace DynamicLoader
 		public void Cancel()
 		{
 			Canceled = true;
-			this._ProgressChanged = null;
-			this._DownloadComplete = null;
+			this.ProgressChanged = null;
+			this.DownloadComplete = null;
 		}
 
 		#region Download Stages
@@ -61,9 +61,7 @@ namespace DynamicLoader
 			{
 				// Kept so it can be passed on once every dependency has loaded.
 				S = Stream;
-				var DepLoadList = new List<Dependancy>();
-				DepLoadList = DependanciesLoader.LoadDependancies(Stream);			
-				var DepLoader = new ListLoader(DepLoadList, this);
+				new ListLoader(DependanciesLoader.LoadDependancies(Stream), this);
 			}
 		}
 
@@ -79,108 +77,52 @@ namespace DynamicLoader
 		/// The first pair of sizes and progress counts is for the main package, the second for its
 		/// dependencies.
 		/// </summary>
-		private long FileSize1 = 0;
-		private long FileSize2 = 0;
-		private long Progress1 = 0;
-		private long Progress2 = 0;
+		private long XAPFileSize = 0;
+		private long DependanciesFileSize = 0;
+		private long XAPProgress = 0;
+		private long DependanciesProgress = 0;
 
 		public long TotalFileSize
 		{
-			get { return FileSize1 + FileSize2; }
+			get { return XAPFileSize + DependanciesFileSize; }
 		}
 		public long TotalProgress
 		{
-			get { return Progress1 + Progress2; }
+			get { return XAPProgress + DependanciesProgress; }
 		}
 		public double PercentageProgress
 		{
 			// While both sizes are still zero this divides zero by zero and gives NaN.
-			get { return ((double)TotalProgress / (double)TotalFileSize) * 100; }
+			get { return ((double)TotalProgress / TotalFileSize) * 100; }
 		}
 
 		void IXAPDownloadWatcher.OnFileSizeKnown(long FileSize,object State)
 		{
-			FileSize1 = FileSize;
+			XAPFileSize = FileSize;
 			OnProgressChanged();
 		}
 
 		void IXAPDownloadWatcher.OnProgressChanged(long TotalBytesRecieved, long ChangeAmount,object State)
 		{
-			Progress1 = TotalBytesRecieved;
+			XAPProgress = TotalBytesRecieved;
 			OnProgressChanged();
 		}
 
 		void IListLoaderCallback.OnFileSizeChanged(long FileSize)
 		{
-			FileSize2 = FileSize;
+			DependanciesFileSize = FileSize;
 			OnProgressChanged();
 		}
 
 		void IListLoaderCallback.OnProgressChanged(long TotalBytesRecieved, long Increase)
 		{
-			Progress2 = TotalBytesRecieved;
+			DependanciesProgress = TotalBytesRecieved;
 			OnProgressChanged();
 		}
 
-		private EventHandler<ProgressChangedEventArgs> _ProgressChanged;
-		public event EventHandler<ProgressChangedEventArgs> ProgressChanged
-		{
-			// Lock-free add: retries the compare-exchange until no other thread has changed the
-			// handler list in between.
-			add
-			{
-				var ProgressChanged = this._ProgressChanged;
-				EventHandler<ProgressChangedEventArgs> assumed;
-				do
-				{
-					assumed = ProgressChanged;
-					var newValue = (EventHandler<ProgressChangedEventArgs>)Delegate.Combine(assumed, value);
-					ProgressChanged = Interlocked.CompareExchange(ref this._ProgressChanged, newValue, assumed);
-				}
-				while (ProgressChanged != assumed);
-			}
-			remove
-			{
-				var ProgressChanged = this._ProgressChanged;
-				EventHandler<ProgressChangedEventArgs> assumed;
-				do
-				{
-					assumed = ProgressChanged;
-					var newValue = (EventHandler<ProgressChangedEventArgs>)Delegate.Remove(assumed, value);
-					ProgressChanged = Interlocked.CompareExchange(ref this._ProgressChanged, newValue, assumed);
-				}
-				while (ProgressChanged != assumed);
-			}
-		}
-		
-		private EventHandler<DownloadCompleteEventArgs> _DownloadComplete;
-		public event EventHandler<DownloadCompleteEventArgs> DownloadComplete
-		{
-			add
-			{
-				var DownloadComplete = this._DownloadComplete;
-				EventHandler<DownloadCompleteEventArgs> assumed;
-				do
-				{
-					assumed = DownloadComplete;
-					var newValue = (EventHandler<DownloadCompleteEventArgs>)Delegate.Combine(assumed, value);
-					DownloadComplete = Interlocked.CompareExchange(ref this._DownloadComplete, newValue, assumed);
-				}
-				while (DownloadComplete != assumed);
-			}
-			remove
-			{
-				var DownloadComplete = this._DownloadComplete;
-				EventHandler<DownloadCompleteEventArgs> assumed;
-				do
-				{
-					assumed = DownloadComplete;
-					var newValue = (EventHandler<DownloadCompleteEventArgs>)Delegate.Remove(assumed, value);
-					DownloadComplete = Interlocked.CompareExchange(ref this._DownloadComplete, newValue, assumed);
-				}
-				while (DownloadComplete != assumed);
-			}
-		}
+		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+
+		public event EventHandler<DownloadCompleteEventArgs> DownloadComplete;
 
 		private void OnComplete(XAPStream S)
 		{
@@ -188,7 +130,7 @@ namespace DynamicLoader
 			{
 				// Copied locally so a Cancel on another thread cannot null it between the test and
 				// the call.
-				var DownloadComplete = this._DownloadComplete;
+				var DownloadComplete = this.DownloadComplete;
 				if (DownloadComplete != null)
 				{
 					DownloadComplete(this, new DownloadCompleteEventArgs(S));
@@ -200,7 +142,7 @@ namespace DynamicLoader
 		{
 			if (!Canceled)
 			{
-				var ProgressChanged = this._ProgressChanged;
+				var ProgressChanged = this.ProgressChanged;
 				if (ProgressChanged != null)
 				{
 					ProgressChanged(this, new ProgressChangedEventArgs(PercentageProgress));

@@ -84,10 +84,7 @@ namespace DynamicLoader
                     // The name is read as a relative path inside the package stream, e.g.
                     // "Test.dll" at the archive root.
                     StreamResourceInfo SRI = Application.GetResourceStream(new StreamResourceInfo(S, "application/binary"), new Uri(AssemblyName, UriKind.Relative));
-                    Assembly R = null;
-                    AssemblyPart AP = new AssemblyPart();
-                    R = AP.Load(SRI.Stream);
-                    LoadedAssemblies.Add(AssemblyName, R);
+                    LoadedAssemblies.Add(AssemblyName, new AssemblyPart().Load(SRI.Stream));
                 }
                 return LoadedAssemblies[AssemblyName];
             }

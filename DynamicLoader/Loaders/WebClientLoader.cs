@@ -14,9 +14,9 @@ namespace DynamicLoader.Loaders
         XAPName N;
         int V;
 
-        public WebClientLoader(int VersionNumber, XAPName Name, XAPDownloadWatcher IXL)
+        public WebClientLoader(int VersionNumber, XAPName Name, XAPDownloadWatcher Watcher)
         {
-            Parent = IXL;
+            Parent = Watcher;
             WC.DownloadProgressChanged += new DownloadProgressChangedEventHandler(WC_DownloadProgressChanged);
             WC.OpenReadCompleted += new OpenReadCompletedEventHandler(WC_OpenReadCompleted);
             // The name is used as a relative address, so the package is fetched next to the

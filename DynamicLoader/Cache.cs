@@ -38,7 +38,7 @@ namespace DynamicLoader
                         Next();
                     }
                 else if (State == CacheStates.Stopping)
-                    State = CacheStates.Running; ;
+                    State = CacheStates.Running;
             }
         }
         /// <summary>

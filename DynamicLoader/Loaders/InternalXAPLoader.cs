@@ -60,7 +60,7 @@ namespace DynamicLoader.Loaders
 			}
 			else
 			{
-				var W = new WebClientLoader(VersionNumber, Name, this.XAPDownloadWatcher());
+				new WebClientLoader(VersionNumber, Name, this.XAPDownloadWatcher());
 			}
 		}
 
