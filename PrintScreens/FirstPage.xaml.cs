@@ -9,9 +9,9 @@ using PrintScreens.Service.Printing;
 
 namespace PrintScreens
 {
-    public partial class SilverlightControl1 : UserControl
+    public partial class FirstPage : UserControl
     {
-        public SilverlightControl1(PrintingServiceFirstPage Data)
+        public FirstPage(PrintingServiceFirstPage Data)
         {
             
             InitializeComponent();

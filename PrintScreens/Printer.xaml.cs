@@ -18,8 +18,7 @@ namespace PrintScreens
             try
             {
                 // A failure while building the helper is swallowed, leaving DataContext null.
-                PrintHelper P = new PrintHelper(this);
-                DataContext = P;
+                DataContext = new PrintHelper(this);
             }
             catch
             {

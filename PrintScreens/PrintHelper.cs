@@ -41,7 +41,7 @@ namespace PrintScreens
             this.PW = PW;
             PrintStatusUpdate();
             // The value is discarded; only touching the client is needed.
-            var Nothing = SRV.ToString();
+            SRV.ToString();
 
             PD.BeginPrint += PD_BeginPrint;
             PD.PrintPage += PD_PrintPage;
@@ -54,7 +54,7 @@ namespace PrintScreens
         /// </summary>
         public void GotFirstPage(PrintingServiceFirstPage FP)
         {
-            Pages.Enqueue(new SilverlightControl1(FP));
+            Pages.Enqueue(new FirstPage(FP));
 
             CurrentPage++;
             PrintStatusUpdate();
@@ -113,7 +113,7 @@ namespace PrintScreens
 
         private void SRV_LoadFirstPage(object sender, LoadFirstPageCompletedEventArgs e)
         {
-            Pages.Enqueue(new SilverlightControl1(e.Result));
+            Pages.Enqueue(new FirstPage(e.Result));
 
             CurrentPage++;
             PrintStatusUpdate();
@@ -178,21 +178,21 @@ namespace PrintScreens
         /// </summary>
         private void PrintStatusUpdate()
         {
-            string Me = "";
+            string Status = "";
             if (Done)
             {
-                Me = "Printing Finished";
+                Status = "Printing Finished";
                 PW.Done();
             }
             else if (NumberOfPages != null)
             {
-                Me = string.Format("Loading Page {0} of {1}", CurrentPage, NumberOfPages);
+                Status = string.Format("Loading Page {0} of {1}", CurrentPage, NumberOfPages);
             }
             else
             {
-                Me = "Loading Data";
+                Status = "Loading Data";
             }
-            PW.PrintStatusUpdate(Me);
+            PW.PrintStatusUpdate(Status);
         }
     }
 }
