@@ -22,17 +22,9 @@ namespace RefCodes
         private const string RefCodesLocation = "../Services/Members/RefCodesReadOnlyService.svc";
         public static RefCodesReadOnlyServiceClient NewRefCodesService()
         {
-            string Location = RefCodesLocation;
-
             // The loader builds the binding and address; this factory only wraps them in the typed
             // client.
-            Func<CustomBinding, EndpointAddress, RefCodesReadOnlyServiceClient> FC = (B, E) =>
-            {
-
-                return new RefCodesReadOnlyServiceClient(B, E);
-            };
-
-            return ServiceLoader.LoadService<RefCodesReadOnlyServiceClient>(Location, FC);
+            return ServiceLoader.LoadService(RefCodesLocation, (B, E) => new RefCodesReadOnlyServiceClient(B, E));
         }
     }
 }
