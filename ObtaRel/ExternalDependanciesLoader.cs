@@ -25,17 +25,15 @@ namespace ObtaRel
                 // null line and fails inside the try.
                 while (Text != "End:Of:File")
                 {
-                    // Each entry is "xap:assembly:maxAge", for example "A.xap:A.dll:3600"; empty
+                    // Each entry is "xap:assembly:version", for example "A.xap:A.dll:1"; empty
                     // parts are dropped, so "::" shifts fields.
                     string[] Data = Text.Split(new string[] { ":" }, StringSplitOptions.RemoveEmptyEntries);
 
-                    XAPName ThisXAPName = (XAPName)Data[0];
-                    AssemblyName ThisAssemblyName = (AssemblyName)Data[1];
-                    int MaxAge = int.Parse(Data[2]);
+                    XAPName ThisXAPName = Data[0];
+                    AssemblyName ThisAssemblyName = Data[1];
+                    int VersionNumber = int.Parse(Data[2]);
 
-                    var Dependancy = new Dependancy(ThisXAPName, new AssemblyName[] { ThisAssemblyName }, MaxAge);
-                    
-                    Out.Add(Dependancy);
+                    Out.Add(new Dependancy(ThisXAPName, new AssemblyName[] { ThisAssemblyName }, VersionNumber));
                     Text = SR.ReadLine();
                 }
 

@@ -24,7 +24,7 @@ namespace ObtaRel
         {
             // After sign-in the login view is replaced by the main content package, whose
             // dependencies come from the loader set in the constructor.
-            ContentLoader.UpdateContent((XAPName)"SelnoDor.xap", 0, (AssemblyName)"SelnoDor.dll", "SelnoDor.MainPage", null);
+            ContentLoader.UpdateContent("SelnoDor.xap", 0, "SelnoDor.dll", "SelnoDor.MainPage", null);
         }
 
         public void Logout()

@@ -39,10 +39,10 @@ namespace ObtaRel
         {
             if (NetworkInterface.GetIsNetworkAvailable())
             {
-                LoginServiceClient ASC = new LoginServiceClient();
+                LoginServiceClient LSC = new LoginServiceClient();
 
-                ASC.IsLoggedInCompleted += ASC_IsLoggedInCompleted;
-                ASC.IsLoggedInAsync();
+                LSC.IsLoggedInCompleted += LSC_IsLoggedInCompleted;
+                LSC.IsLoggedInAsync();
             }
             else
             {
@@ -52,7 +52,7 @@ namespace ObtaRel
         #endregion
 
         #region IsLoggedInCompleted
-        private static void ASC_IsLoggedInCompleted(object sender, IsLoggedInCompletedEventArgs e)
+        private static void LSC_IsLoggedInCompleted(object sender, IsLoggedInCompletedEventArgs e)
         {
             // A cancelled or failed session call is treated the same as having no network, so a
             // server outage also shows the offline notice.
