@@ -56,7 +56,7 @@ namespace SelnoDor {
             VisualStatus = VisualStatuses.In;
             // Loading of the new content starts only after the old page has slid fully out, so
             // content is never swapped while it is visible.
-            MP.ContentLoader.UpdateContent((XAPName)XAPName, ContentStackIndices.InternalUserContent, (AssemblyName)XAPName, ClassName, DependancySizes.GetDependancies(XAPName));
+            MP.ContentLoader.UpdateContent(XAPName, ContentStackIndices.InternalUserContent, XAPName, ClassName, DependancySizes.GetDependancies(XAPName));
             // Starts the slide-in after two seconds even if loading has not finished. The captured
             // context lets the callback run back on the UI thread.
             // Held in a field so the timer is not collected before it fires.
@@ -171,7 +171,7 @@ namespace SelnoDor {
             Loader.Start();
             // Slides 20 units past the page width, so a 800-wide page moves to -820 and is fully
             // off screen.
-            MP.Animation2.Value = -(MP.ActualWidth + 20.0);
+            MP.ContentClosingKeyFrame.Value = -(MP.ActualWidth + 20.0);
             MP.ContentClosing.Begin();
         }
     }
