@@ -120,12 +120,10 @@ namespace DynamicLoader
 				GD.Children.Add(UC);
 				this.CurrentContent = UC;
 				this.ToLoadedState();
+				var ContentLoaded = this.ContentLoaded;
+				if (ContentLoaded != null)
 				{
-					var ContentLoaded = this.ContentLoaded;
-					if (ContentLoaded != null)
-					{
-						ContentLoaded(this, EventArgs.Empty);
-					}
+					ContentLoaded(this, EventArgs.Empty);
 				}
 			}
 		}
