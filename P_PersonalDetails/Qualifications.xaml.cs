@@ -40,10 +40,9 @@ namespace P_PersonalDetails
             // A reply for an earlier member is dropped, so the newest member's data stays.
             if ((int)e.UserState != MemberID)
                 return;
-            ObservableCollection<QualificationServiceQualificationsData> Quals = e.Result;
             // Subscribing before DataContext is set means every edit made through the bound UI
             // reaches item_PropertyChanged.
-            foreach (var item in Quals.SelectMany(r => r.Qualifications))
+            foreach (var item in e.Result.SelectMany(r => r.Qualifications))
             {
                 item.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(item_PropertyChanged);
             }

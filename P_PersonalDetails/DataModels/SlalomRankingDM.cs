@@ -147,7 +147,7 @@ namespace P_PersonalDetails.DataModels
                 if (D.PartnerName != value)
                 {
                     D.PartnerName = value;
-                    OnPropertyChanged("PartnerName"); ;
+                    OnPropertyChanged("PartnerName");
                 }
             }
         }
