@@ -50,13 +50,13 @@ namespace A_ManageUsers
                 // makes no user.
                 if (Line.LastIndexOf("-") < 0)
                     continue;
-                string User = Line.Substring(0, Line.LastIndexOf("-"));
-                string Pass = Line.Substring(Line.LastIndexOf("-") + 1);
+                string UserName = Line.Substring(0, Line.LastIndexOf("-"));
+                string Password = Line.Substring(Line.LastIndexOf("-") + 1);
 
                 User U = new User(new Services.Security.User());
                 U.NewObject();
-                U.UserName = User;
-                U.Password = Pass;
+                U.UserName = UserName;
+                U.Password = Password;
                 // Every user gets the same collection instance, so they all share one set of role
                 // ticks.
                 U.UserRoles = (ObservableCollection<UserRole>)RolesList.ItemsSource;
@@ -71,12 +71,12 @@ namespace A_ManageUsers
 
             while (SR.Peek() != -1)
             {
-                string User = SR.ReadLine();
+                string UserName = SR.ReadLine();
 
                 // A GUID with its dashes removed is 32 hex digits; the first 6 become the
                 // password, so the password itself never holds a dash and the last-dash split
                 // stays unambiguous.
-                SW.WriteLine(User + "-" + Guid.NewGuid().ToString().Replace("-", "").Substring(0, 6));
+                SW.WriteLine(UserName + "-" + Guid.NewGuid().ToString().Replace("-", "").Substring(0, 6));
             }
             this.UsersBox.Text = SW.ToString();
             // Shows the save step and hides generate, so passwords are produced only once per run.
